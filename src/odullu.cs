@@ -54,7 +54,7 @@ public class odullu : MonoBehaviour
     }
     public void odulver()
     {
-       
+        para.odulver();
     }
 
 }
