@@ -56,5 +56,10 @@ public class odullu : MonoBehaviour
     {
         para.odulver();
     }
+    void OnDestroy()
+    {
+        RewardBasedVideoAd.Instance.OnAdClosed -= this.YeniReklamAl;
+        RewardBasedVideoAd.Instance.OnAdRewarded -= this.OyuncuyuOdullendirbir;
+    }
 
 }

@@ -1,5 +1,4 @@
-// Stand-in for the Unity engine, which can't be had here: only what the scripts call,
-// each effect a player would see or hear printed as one line.
+// Stand-in for the Unity engine: only what the scripts call, each effect printed as a line.
 using System;
 
 namespace UnityEngine
