@@ -38,9 +38,7 @@ public class odullu : MonoBehaviour
 
     public void YeniReklamAl(object sender, EventArgs args)
     {
-        RewardBasedVideoAd reklam = RewardBasedVideoAd.Instance;
-        AdRequest istek = new AdRequest.Builder().Build();
-        reklam.LoadAd(istek, "ca-app-pub-0000000000000000/0000000000");
+        RewardBasedVideoAd.Instance.LoadAd(new AdRequest.Builder().Build(), "ca-app-pub-0000000000000000/0000000000");
     }
 
     private void OyuncuyuOdullendirbir(object sender, Reward odulbir)
